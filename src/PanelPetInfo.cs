@@ -52,9 +52,8 @@ namespace Survival.Interface.Game.Pet
 
         private void UpdateSize()
         {
-            var fH = textInfo.preferredHeight;
             var size = rectContentDown.sizeDelta;
-            rectContentDown.sizeDelta = new Vector2(size.x, fH);
+            rectContentDown.sizeDelta = new Vector2(size.x, textInfo.preferredHeight);
             // Places the lower block directly under the upper one, offset by half its own height:
             // with an upper height of 100 and a lower height of 200, y is -200.
             rectContentDown.anchoredPosition = new Vector2(rectContentDown.anchoredPosition.x, -rectContentUp.sizeDelta.y - rectContentDown.sizeDelta.y / 2f);
